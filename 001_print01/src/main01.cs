@@ -1,0 +1,76 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.ComponentModel;
+
+namespace print01
+{
+    public partial class main : System.Windows.Forms.Form
+    {
+        private System.ComponentModel.IContainer components = null;
+        private string lx = "转账支票";
+        private System.Windows.Forms.Panel px = null;
+        private System.Windows.Forms.Panel pxx = null;
+        private System.Windows.Forms.Panel pxxx = null;
+
+        private float tx = 0;// 全局 filedToPrint 文字移动的长度
+
+        private float ty = 0;// 全局 filedToPrint 文字移动的宽度
+
+        /// <summary>
+        /// Example: a 10 mm offset becomes 10 × 3.937 = 39.37 units, matching the hundredths of an
+        /// inch used by printer graphics by default.
+        /// </summary>
+        private float ss = 3.937f; // mm 转 0.01英寸 系数/
+        #region
+
+        private string ok = "";
+        private string UName = "";
+        private string UPwd = "";
+        private decimal bbb = 0;
+        private decimal ccc = 0;
+        private bool zcOk = false;
+        private int chiSu = 50;
+        private int tianShu = 60;
+        private DateTime _dt = Convert.ToDateTime("2008 - 05 - 30");
+        private int jine = 10000;
+        #endregion
+        /// <summary>
+        /// Sized to the number of installed font families; the entries stay null until filled.
+        /// </summary>
+        private string[] ff = new string[FontFamily.Families.Length];//typeface
+
+
+        #region 构造函数
+
+        public main()
+        {
+            InitializeComponent();
+
+            // Construct the PrintDocument required for PrintDialog.
+            // Attach the event handler for the PrintPage event.
+            p = new PrintDocument();
+            p.PrintPage += new PrintPageEventHandler(p_PrintPage);
+            // Set the PrintDialog.Document property to the PrintDocument for 
+            // which the PrintPage Event has been handled.To display the dialog, 
+            // either this property or the PrintDialog.PrinterSettings property must be set 
+            printDialog1.Document = p;
+
+            // Set the PageSetupDialog.Document property to the PrintDocument for 
+            // which the PrintPage Event has been handled. To display the dialog, 
+            // this property must be set 
+
+            pageSetupDialog1.Document = p;
+
+            // Zero margins make MarginBounds cover the whole page, and the page setup dialog opens
+            // with these margins because it shares this document.
+            p.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
+
+        }
+
+
+        #endregion
+
+    }
+}
