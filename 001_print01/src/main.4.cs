@@ -370,6 +370,99 @@ namespace print01
 
         }
 
+        private void checkBox5_CheckedChanged(object sender, EventArgs e)
+        {
+            txtMMq.Enabled = !txtMMq.Enabled;
+            if (!checkBox5.Checked)
+            {
+                txtMMq.Text = "";
+            }
+        }
+
+        private void txtMMq_TextChanged(object sender, EventArgs e)
+        {
+            lblMMq.Text = txtMMq.Text;
+        }
+
+        private void checkBox6_CheckedChanged(object sender, EventArgs e)
+        {
+            txtZPHq.Enabled = !txtZPHq.Enabled;
+            if (!checkBox6.Checked)
+            {
+                txtZPHq.Text = "";
+            }
+        }
+
+        private void textBox5_TextChanged(object sender, EventArgs e)
+        {
+            lblzphq.Text = txtZPHq.Text;
+        }
+
+        private void checkBox14_CheckedChanged(object sender, EventArgs e)
+        {
+            dateTimePicker1q.Enabled = !dateTimePicker1q.Enabled;
+            if (!checkBox14.Checked)
+            {
+                lblDXDateYq.Text = lblDXDateMq.Text = lblDXDateDq.Text = "";
+                lblYxq.Text = lblMxq.Text = label1.Text = "";
+            }
+            else
+            {
+                dateTimePicker1q_ValueChanged(sender, e);
+            }
+        }
+
+        private void checkBox13_CheckedChanged(object sender, EventArgs e)
+        {
+            txtSKRq.Enabled = !txtSKRq.Enabled;
+            txtSKRxq.Enabled = !txtSKRxq.Enabled;
+            button5q.Enabled = !button5q.Enabled;
+            if (!checkBox13.Checked)
+            {
+                txtSKRq.Text = "";
+                txtSKRxq.Text = "";
+            }
+        }
+
+        private void checkBox12_CheckedChanged(object sender, EventArgs e)
+        {
+            txtInputMoneyq.Enabled = !txtInputMoneyq.Enabled;
+            if (!checkBox12.Checked)
+            {
+                txtInputMoneyq.Text = "";
+            }
+        }
+
+        private void checkBox11_CheckedChanged(object sender, EventArgs e)
+        {
+            txtYTq.Enabled = !txtYTq.Enabled;
+            button6q.Enabled = !button6q.Enabled;
+            if (!checkBox11.Checked)
+            {
+                txtYTq.Text = "";
+            }
+        }
+
+        private void txtInputMoneyq_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            txtInputMoney_KeyPress(sender, e);
+        }
+
+        private void lblDXDateDq_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lblDXDateMq_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void lblMxq_Click(object sender, EventArgs e)
+        {
+
+        }
+
         private void txtYTx_TextChanged(object sender, EventArgs e)
         {
 
@@ -542,6 +635,56 @@ namespace print01
 
         }
 
+        private void panel6_Paint(object sender, PaintEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Lists the distinct recorded cheque numbers that begin with the text, shown while any match.
+        /// </summary>
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+            listBox1.Items.Clear();
+            DataTable dt = 支票TableAdapter1.GetDataByZPHALL(textBox1.Text);
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                string zph = dt.Rows[i]["支票号"].ToString();
+                if (!listBox1.Items.Contains(zph))
+                {
+                    listBox1.Items.Add(zph);
+                }
+            }
+            listBox1.Visible = listBox1.Items.Count > 0;
+        }
+
+        private void textBox1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                listBox1.Visible = false;
+            }
+            if (e.KeyCode == Keys.Down && listBox1.Visible)
+            {
+                listBox1.Focus();
+                listBox1.SelectedIndex = 0;
+            }
+        }
+
+        private void listBox1_DoubleClick(object sender, EventArgs e)
+        {
+            if (listBox1.SelectedItem != null)
+            {
+                textBox1.Text = listBox1.SelectedItem.ToString();
+                listBox1.Visible = false;
+            }
+        }
+
+        private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+
         private void label12_Click(object sender, EventArgs e)
         {
 
@@ -642,6 +785,83 @@ namespace print01
             pBsjcsh1.Visible = true;
             pBsjbf1.Visible = true;
             pBsjhf1.Visible = false;
+        }
+
+        /// <summary>
+        /// Shows one sub-page of the 注册 page; pxxx tracks it as pxx does on the settings page.
+        /// </summary>
+        private void showRegPage(Panel panel, PictureBox pb)
+        {
+            if (pxxx != null)
+            {
+                pxxx.Visible = false;
+            }
+            panel.Location = new Point(190, 48);
+            panel.Visible = true;
+            pxxx = panel;
+            pictureBox51.Visible = pb != pictureBox51;
+            pictureBox52.Visible = pb != pictureBox52;
+            pictureBox53.Visible = pb != pictureBox53;
+            pictureBox54.Visible = pb != pictureBox54;
+        }
+
+        private void pictureBox51_Click(object sender, EventArgs e)
+        {
+            showRegPage(panel51, pictureBox51);
+        }
+
+        private void pictureBox52_Click(object sender, EventArgs e)
+        {
+            showRegPage(panel52, pictureBox52);
+            lblBB.Text = 版本TableAdapter.GetData().Rows[0][1].ToString();
+        }
+
+        private void pictureBox53_Click(object sender, EventArgs e)
+        {
+            showRegPage(panel53, pictureBox53);
+        }
+
+        private void pictureBox54_Click(object sender, EventArgs e)
+        {
+            showRegPage(panel54, pictureBox54);
+        }
+
+        /// <summary>
+        /// Opens the help document shipped beside the program.
+        /// </summary>
+        private void button3_Click(object sender, EventArgs e)
+        {
+            string doc = Path.Combine(Application.StartupPath, "帮助.doc");
+            if (File.Exists(doc))
+            {
+                System.Diagnostics.Process.Start(doc);
+            }
+            else
+            {
+                MessageBox.Show("帮助文件不存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        private void button9_Click(object sender, EventArgs e)
+        {
+            this.WindowState = FormWindowState.Minimized;
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+            if (txtRegUserID.Text == "" || txtRegCode.Text == "")
+            {
+                MessageBox.Show("用户账号与注册号码都不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else if (new SoftRegister().CheckReg(txtRegUserID.Text, txtRegCode.Text))
+            {
+                zcOk = true;
+                MessageBox.Show("注册成功，谢谢您的支持！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                MessageBox.Show("注册号码错误！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void btnBC_Click(object sender, EventArgs e)
@@ -855,7 +1075,7 @@ namespace print01
         {
             try
             {
-                UserManuipulation.Class1 cl = new UserManuipulation.Class1();
+                UserManuipulation.ExcelExporter cl = new UserManuipulation.ExcelExporter();
                 cl.Caption = "支票查询";
                 cl.ColumnName = getcolsname(c1FlexGrid1);
                 cl.dataSet = this.BindData(c1FlexGrid1);

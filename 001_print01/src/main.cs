@@ -312,6 +312,14 @@ namespace print01
         /// </summary>
         System.Threading.Thread pr = new Thread(new ThreadStart(ShowDlg));
 
+        /// <summary>
+        /// Shows a wait dialog until the user closes it.
+        /// </summary>
+        static void ShowDlg()
+        {
+            MessageBox.Show("请稍候……", "提示");
+        }
+
 
         /// <summary> 
         /// 必需的设计器变量。

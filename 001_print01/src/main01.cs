@@ -8,7 +8,6 @@ namespace print01
 {
     public partial class main : System.Windows.Forms.Form
     {
-        private System.ComponentModel.IContainer components = null;
         private string lx = "转账支票";
         private System.Windows.Forms.Panel px = null;
         private System.Windows.Forms.Panel pxx = null;
@@ -72,5 +71,36 @@ namespace print01
 
         #endregion
 
+        /// <summary>
+        /// Prints the page on show by the layout in use for lx: the 整体 row's X, Y (mm) go into tx,
+        /// ty, and every other row draws the Text of the control that its 项目 names at its X, Y (mm)
+        /// moved by tx, ty, turned into the printer's hundredths of an inch by ss.
+        /// </summary>
+        private void p_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            string strGUID = 杂项TableAdapter.GetDataByName(lx == "转账支票" ? "最后转账支票设置" : "最后现金支票设置").Rows[0][2].ToString();
+            System.Data.DataTable dt = 支票设置TableAdapter1.GetDataByLX(strGUID, lx);
+            foreach (System.Data.DataRow r in dt.Rows)
+            {
+                if (r["项目"].ToString() == "整体")
+                {
+                    tx = Convert.ToSingle(r["X"]);
+                    ty = Convert.ToSingle(r["Y"]);
+                }
+            }
+            foreach (System.Data.DataRow r in dt.Rows)
+            {
+                Control[] c = px.Controls.Find(r["项目"].ToString(), true);
+                if (c.Length == 0 || !c[0].Visible || c[0].Text.Trim() == "")
+                {
+                    continue;
+                }
+                using (Font f = new Font(r["字体"].ToString(), Convert.ToSingle(r["字号"]), getFontStyle(r["字形"].ToString())))
+                {
+                    e.Graphics.DrawString(c[0].Text, f, Brushes.Black, (Convert.ToSingle(r["X"]) + tx) * ss, (Convert.ToSingle(r["Y"]) + ty) * ss);
+                }
+            }
+            e.HasMorePages = false;
+        }
     }
 }
