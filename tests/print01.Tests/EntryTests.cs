@@ -9,6 +9,8 @@ using static TestApp;
 
 public class EntryTests
 {
+    public EntryTests() { Start(); }
+
     static int Remaining(main m)
     {
         Match r = Regex.Match(Get<Label>(m, "lblZCGOGO").Text, "您使用的是体验版，剩余次数：(\\d+)次");

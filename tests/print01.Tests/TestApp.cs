@@ -17,8 +17,13 @@ static class TestApp
 {
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
-    static TestApp()
+    static bool started;
+
+    /// <summary>Called by every test class before its first test.</summary>
+    public static void Start()
     {
+        if (started) return;
+        started = true;
         string home = Environment.GetEnvironmentVariable("HOME");
         Assert.Equal("/tmp/print01-tests-home", home);
         if (Directory.Exists(home)) Directory.Delete(home, true);
@@ -28,6 +33,7 @@ static class TestApp
 
     public static main NewMain()
     {
+        Start();
         main m = new main();
         m.Show();
         Application.DoEvents();
@@ -62,6 +68,7 @@ static class TestApp
         Timer t = new Timer() { Interval = 150 };
         t.Tick += (s, e) =>
         {
+            seen.RemoveWhere(x => !x.Visible);
             Form f = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
             if (f == null || f is main || seen.Contains(f) || !f.Visible) return;
             seen.Add(f);
