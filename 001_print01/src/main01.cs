@@ -88,6 +88,11 @@ namespace print01
                     ty = Convert.ToSingle(r["Y"]);
                 }
             }
+            // Mono's printer graphics draws a hundredth of an inch as a point (1/72 inch): scale it back.
+            if (sender is PrintDocument && Type.GetType("Mono.Runtime") != null)
+            {
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
             foreach (System.Data.DataRow r in dt.Rows)
             {
                 Control[] c = px.Controls.Find(r["项目"].ToString(), true);
