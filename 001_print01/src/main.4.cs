@@ -372,11 +372,7 @@ namespace print01
 
         private void checkBox5_CheckedChanged(object sender, EventArgs e)
         {
-            txtMMq.Enabled = !txtMMq.Enabled;
-            if (!checkBox5.Checked)
-            {
-                txtMMq.Text = "";
-            }
+            toggleInputs(checkBox5, txtMMq);
         }
 
         private void txtMMq_TextChanged(object sender, EventArgs e)
@@ -386,11 +382,7 @@ namespace print01
 
         private void checkBox6_CheckedChanged(object sender, EventArgs e)
         {
-            txtZPHq.Enabled = !txtZPHq.Enabled;
-            if (!checkBox6.Checked)
-            {
-                txtZPHq.Text = "";
-            }
+            toggleInputs(checkBox6, txtZPHq);
         }
 
         private void textBox5_TextChanged(object sender, EventArgs e)
@@ -414,33 +406,17 @@ namespace print01
 
         private void checkBox13_CheckedChanged(object sender, EventArgs e)
         {
-            txtSKRq.Enabled = !txtSKRq.Enabled;
-            txtSKRxq.Enabled = !txtSKRxq.Enabled;
-            button5q.Enabled = !button5q.Enabled;
-            if (!checkBox13.Checked)
-            {
-                txtSKRq.Text = "";
-                txtSKRxq.Text = "";
-            }
+            toggleInputs(checkBox13, txtSKRq, txtSKRxq, button5q);
         }
 
         private void checkBox12_CheckedChanged(object sender, EventArgs e)
         {
-            txtInputMoneyq.Enabled = !txtInputMoneyq.Enabled;
-            if (!checkBox12.Checked)
-            {
-                txtInputMoneyq.Text = "";
-            }
+            toggleInputs(checkBox12, txtInputMoneyq);
         }
 
         private void checkBox11_CheckedChanged(object sender, EventArgs e)
         {
-            txtYTq.Enabled = !txtYTq.Enabled;
-            button6q.Enabled = !button6q.Enabled;
-            if (!checkBox11.Checked)
-            {
-                txtYTq.Text = "";
-            }
+            toggleInputs(checkBox11, txtYTq, button6q);
         }
 
         private void txtInputMoneyq_KeyPress(object sender, KeyPressEventArgs e)
