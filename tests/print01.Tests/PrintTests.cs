@@ -60,11 +60,12 @@ public class PrintTests
             DataTable dt = (DataTable)grid.DataSource;
             foreach (DataRow r in dt.Rows)
                 if (r["项目"].ToString() == "lblMMq") r["X"] = x - 50;
+                else if (r["项目"].ToString() == "整体") r["X"] = 5.0;
             All<ComboBox>(f)[0].SelectedItem = "竖左";
             Assert.Equal(new[] { "位置设置保存成功！" }, Answer(() => ButtonOf(f, "保存").PerformClick()));
             f.Close();
         });
-        Assert.InRange(Leftmost(PrintPage(m), top, bottom), (int)((x - 50) * 3.937), (int)((x - 50) * 3.937) + 4);
+        Assert.InRange(Leftmost(PrintPage(m), top, bottom), (int)((x - 45) * 3.937), (int)((x - 45) * 3.937) + 4);
         Assert.Equal("竖左", Layout("现金支票", "lblMMq")["属性"]);
         Get<CheckBox>(m, "checkBox5").Checked = false;
         Assert.Equal(-1, Leftmost(PrintPage(m), top, bottom));
