@@ -66,6 +66,19 @@ namespace print01
             // with these margins because it shares this document.
             p.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
 
+            // Under Mono a label of no width is kept out of the stacking order and, once it has
+            // text, shows behind the cheque picture: one pixel keeps the cheque's labels on top.
+            foreach (Panel page in new Panel[] { panel1, panel2 })
+            {
+                foreach (Control c in page.Controls)
+                {
+                    if (c is Label)
+                    {
+                        c.MinimumSize = new Size(1, 1);
+                    }
+                }
+            }
+
         }
 
 
