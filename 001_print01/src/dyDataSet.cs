@@ -69,12 +69,17 @@ namespace print01.dyDataSetTableAdapters
         protected static DataTable Query(string sql, params object[] values)
         {
             DataTable dt = new DataTable();
+            FillFrom(dt, sql, values);
+            return dt;
+        }
+
+        static int FillFrom(DataTable dataTable, string sql, object[] values)
+        {
             using (SqliteCommand cmd = Command(sql, values))
             using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
             {
-                da.Fill(dt);
+                return da.Fill(dataTable);
             }
-            return dt;
         }
 
         protected static int Execute(string sql, params object[] values)
@@ -103,11 +108,7 @@ namespace print01.dyDataSetTableAdapters
         public int Fill(DataTable dataTable)
         {
             if (ClearBeforeFill) dataTable.Clear();
-            using (SqliteCommand cmd = Command("SELECT * FROM " + table + " ORDER BY ID", new object[0]))
-            using (SqliteDataAdapter da = new SqliteDataAdapter(cmd))
-            {
-                return da.Fill(dataTable);
-            }
+            return FillFrom(dataTable, "SELECT * FROM " + table + " ORDER BY ID", new object[0]);
         }
 
         /// <summary>Adds a row with a value for each of the adapter's columns, in their order.</summary>
