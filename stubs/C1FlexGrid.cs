@@ -97,28 +97,39 @@ namespace C1.Win.C1FlexGrid
             g.Clear(BackColor);
             int n = names.Length;
             float w = n > 1 ? (float)(Width - FixedWidth) / (n - 1) : Width;
-            UpdateScroll(cells.Count * RowHeight);
-            for (int r = 0; r < cells.Count; r++)
+            using (Brush text = new SolidBrush(ForeColor))
+            using (StringFormat format = new StringFormat { FormatFlags = StringFormatFlags.NoWrap, LineAlignment = StringAlignment.Center })
             {
-                int y = r * RowHeight - scroll.Value;
-                if (y + RowHeight < 0 || y > Height) continue;
-                if (r == 0) g.FillRectangle(SystemBrushes.Control, 0, y, Width, RowHeight);
-                for (int c = 0; c < n; c++)
+                for (int r = 0; r < cells.Count; r++)
                 {
-                    RectangleF box = c == 0 ? new RectangleF(0, y, FixedWidth, RowHeight) : new RectangleF(FixedWidth + (c - 1) * w, y, w, RowHeight);
-                    g.DrawRectangle(Pens.Gray, box.X, box.Y, box.Width, box.Height);
-                    object v = cells[r][c];
-                    if (v != null) g.DrawString(v.ToString(), Font, r == 0 ? SystemBrushes.ControlText : new SolidBrush(ForeColor), box, new StringFormat { FormatFlags = StringFormatFlags.NoWrap, LineAlignment = StringAlignment.Center });
+                    int y = r * RowHeight - scroll.Value;
+                    if (y + RowHeight < 0 || y > Height) continue;
+                    if (r == 0) g.FillRectangle(SystemBrushes.Control, 0, y, Width, RowHeight);
+                    for (int c = 0; c < n; c++)
+                    {
+                        RectangleF box = c == 0 ? new RectangleF(0, y, FixedWidth, RowHeight) : new RectangleF(FixedWidth + (c - 1) * w, y, w, RowHeight);
+                        g.DrawRectangle(Pens.Gray, box.X, box.Y, box.Width, box.Height);
+                        object v = cells[r][c];
+                        if (v != null) g.DrawString(v.ToString(), Font, r == 0 ? SystemBrushes.ControlText : text, box, format);
+                    }
                 }
             }
         }
 
         readonly VScrollBar scroll = new VScrollBar { Dock = DockStyle.Right, Visible = false };
 
-        void UpdateScroll(int height)
+        /// <summary>Shows the scroll bar while the rows are taller than the grid.</summary>
+        void UpdateScroll()
         {
+            int height = cells.Count * RowHeight;
             scroll.Visible = height > Height;
             scroll.Maximum = Math.Max(0, height - Height + RowHeight);
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            UpdateScroll();
         }
 
         public class RowCollection
@@ -134,6 +145,7 @@ namespace C1.Win.C1FlexGrid
                 {
                     while (grid.cells.Count > value) grid.cells.RemoveAt(grid.cells.Count - 1);
                     while (grid.cells.Count < value) grid.cells.Add(new object[grid.names.Length]);
+                    grid.UpdateScroll();
                     grid.Invalidate();
                 }
             }
