@@ -31,9 +31,9 @@ public class EntryTests
         m2.Close();
     }
 
-    static object SetUses(object count)
+    static object SetUses(string name, object count)
     {
-        using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\华君支票打印软件"))
+        using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\" + name))
         {
             object old = key.GetValue("Count", 0);
             key.SetValue("Count", count);
@@ -44,8 +44,10 @@ public class EntryTests
     [Fact]
     public void UsedUpTrialDisablesPrintingAndSaving()
     {
-        NewMain().Close();
-        object count = SetUses(50);
+        main first = NewMain();
+        string name = first.Text;
+        first.Close();
+        object count = SetUses(name, 50);
         main m = null;
         try
         {
@@ -57,7 +59,7 @@ public class EntryTests
         }
         finally
         {
-            SetUses(count);
+            SetUses(name, count);
             if (m != null) m.Close();
         }
     }
