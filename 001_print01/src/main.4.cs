@@ -808,14 +808,17 @@ namespace print01
         private void button3_Click(object sender, EventArgs e)
         {
             string doc = Path.Combine(Application.StartupPath, "帮助.doc");
-            if (File.Exists(doc) && Type.GetType("Mono.Runtime") != null)
+            if (File.Exists(doc))
             {
                 // Mono tries to run a document itself instead of handing it to the desktop's opener.
-                System.Diagnostics.Process.Start("xdg-open", "\"" + doc + "\"");
-            }
-            else if (File.Exists(doc))
-            {
-                System.Diagnostics.Process.Start(doc);
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + doc + "\"");
+                }
+                else
+                {
+                    System.Diagnostics.Process.Start(doc);
+                }
             }
             else
             {
