@@ -58,6 +58,10 @@ namespace print01
                         month1 += numchstr[int.Parse(month[i].ToString())];
                     }
                 }
+                if (month[1] == '0')
+                {
+                    month1 = "零" + numchstr[int.Parse(month[0].ToString())] + "拾";
+                }
             }
 
             if (day.Length == 1)//如果日是一位数
@@ -76,6 +80,10 @@ namespace print01
                     {
                         day1 += numchstr[int.Parse(day[i].ToString())];
                     }
+                }
+                if (day[1] == '0')
+                {
+                    day1 = "零" + numchstr[int.Parse(day[0].ToString())] + "拾";
                 }
             }
             
@@ -978,7 +986,15 @@ namespace print01
         {
             if (textBoxBF.Text != "")
             {
-                File.Copy(Application.StartupPath + "\\dy.mdb", saveFileDialog1.FileName, true);
+                try
+                {
+                    File.Copy(Application.StartupPath + "\\dy.mdb", saveFileDialog1.FileName, true);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("备份文件失败！" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 MessageBox.Show("备份文件成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
@@ -1010,7 +1026,15 @@ namespace print01
         {
             if (textBoxHF.Text != "")
             {
-                File.Copy(openFileDialog1.FileName, Application.StartupPath + "\\dy.mdb", true);
+                try
+                {
+                    File.Copy(openFileDialog1.FileName, Application.StartupPath + "\\dy.mdb", true);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("恢复文件失败！" + ex.Message, "提示");
+                    return;
+                }
                 MessageBox.Show("恢复文件成功！软件即将关闭，重新运行新数据生效！","提示");
                 Application.Exit();
             }
@@ -1065,8 +1089,10 @@ namespace print01
                 cl.dataSet = this.BindData(c1FlexGrid1);
                 cl.CreateExcel();
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("导出Excel失败！" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         private System.Data.DataSet BindData(C1.Win.C1FlexGrid.C1FlexGrid gd)

@@ -81,6 +81,21 @@ public class EntryTests
         m.Close();
     }
 
+    [Theory]
+    [InlineData("dateTimePicker1", "", 20, "零贰拾")]
+    [InlineData("dateTimePicker1q", "q", 30, "零叁拾")]
+    public void DateCapitalsPutZeroBeforeWholeTens(string picker, string q, int day, string capital)
+    {
+        main m = NewMain();
+        typeof(main).GetField("_dt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(m, new DateTime(2024, 10, 1));
+        Get<DateTimePicker>(m, picker).Value = new DateTime(2024, 10, day);
+        Assert.Equal("零壹拾", Get<Label>(m, "lblDXDateM" + q).Text);
+        Assert.Equal(capital, Get<Label>(m, "lblDXDateD" + q).Text);
+        Get<DateTimePicker>(m, picker).Value = new DateTime(2024, 10, 15);
+        Assert.Equal("壹拾伍", Get<Label>(m, "lblDXDateD" + q).Text);
+        m.Close();
+    }
+
     [Fact]
     public void AmountKeepsToTheTrialLimitAndToNumbers()
     {
