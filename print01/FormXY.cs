@@ -14,7 +14,7 @@ namespace print01
     public class FormXY : Form
     {
         public string zplx;
-        public string[] ff;
+        public string[] fontNames;
         DataGridView dataGridView1 = new DataGridView();
         ComboBox cbxSX = new ComboBox();
         DataTable dt;
@@ -54,9 +54,9 @@ namespace print01
             dt = 支票设置TableAdapter1.GetDataByLX(strGUID, zplx);
             cbxSX.SelectedItem = dt.Rows[0]["属性"].ToString();
 
-            // The fonts offered are the installed ones (ff, filled as main starts) and those the layout already names.
+            // The fonts offered are the installed ones (fontNames, filled as main starts) and those the layout already names.
             List<string> fonts = new List<string>();
-            foreach (string f in ff)
+            foreach (string f in fontNames)
             {
                 if (!string.IsNullOrEmpty(f) && !fonts.Contains(f)) fonts.Add(f);
             }

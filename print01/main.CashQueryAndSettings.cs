@@ -182,11 +182,11 @@ namespace print01
             try
             {
                 decimal.Parse(txtInputMoneyq.Text);
-                bbb = decimal.Parse(txtInputMoneyq.Text);
+                lastMoneyq = decimal.Parse(txtInputMoneyq.Text);
             }
             catch
             {
-                txtInputMoneyq.Text = bbb.ToString();
+                txtInputMoneyq.Text = lastMoneyq.ToString();
                 return;
             }
                 
@@ -683,7 +683,7 @@ namespace print01
         {
             FormXY formXY = new FormXY();
             formXY.zplx = "现金支票";
-            formXY.ff = this.ff;
+            formXY.fontNames = this.fontNames;
             formXY.ShowDialog();
         }
 
@@ -691,19 +691,19 @@ namespace print01
         {
             FormXY formXY = new FormXY();
             formXY.zplx = "转账支票";
-            formXY.ff = this.ff;
+            formXY.fontNames = this.fontNames;
             formXY.ShowDialog();
         }
 
         private void pBdlmm1_Click(object sender, EventArgs e)
         {
-            if (pxx != null)
+            if (shownSettingsPage != null)
             {
-                pxx.Visible = false;
+                shownSettingsPage.Visible = false;
             }
             panelDLMM.Location = new Point(190, 48);
             panelDLMM.Visible = true;
-            pxx = panelDLMM;
+            shownSettingsPage = panelDLMM;
             pBdlmm1.Visible = false;
             pBsjcsh1.Visible = true;
             pBsjbf1.Visible = true;
@@ -728,13 +728,13 @@ namespace print01
 
         private void pBsjcsh1_Click(object sender, EventArgs e)
         {
-            if (pxx != null)
+            if (shownSettingsPage != null)
             {
-                pxx.Visible = false;
+                shownSettingsPage.Visible = false;
             }
             panelSJCSH.Location = new Point(190, 48);
             panelSJCSH.Visible = true;
-            pxx = panelSJCSH;
+            shownSettingsPage = panelSJCSH;
             pBdlmm1.Visible = true;
             pBsjcsh1.Visible = false;
             pBsjbf1.Visible = true;
@@ -743,13 +743,13 @@ namespace print01
 
         private void pBsjbf1_Click(object sender, EventArgs e)
         {
-           if (pxx != null)
+           if (shownSettingsPage != null)
             {
-                pxx.Visible = false;
+                shownSettingsPage.Visible = false;
             }
             panelSJBF.Location = new Point(190, 48);
             panelSJBF.Visible = true;
-            pxx = panelSJBF;
+            shownSettingsPage = panelSJBF;
             pBdlmm1.Visible = true;
             pBsjcsh1.Visible = true;
             pBsjbf1.Visible = false;
@@ -758,13 +758,13 @@ namespace print01
 
         private void pBsjhf1_Click(object sender, EventArgs e)
         {
-           if (pxx != null)
+           if (shownSettingsPage != null)
             {
-                pxx.Visible = false;
+                shownSettingsPage.Visible = false;
             }
             panelSJHF.Location = new Point(190, 48);
             panelSJHF.Visible = true;
-            pxx = panelSJHF;
+            shownSettingsPage = panelSJHF;
             pBdlmm1.Visible = true;
             pBsjcsh1.Visible = true;
             pBsjbf1.Visible = true;
@@ -772,17 +772,17 @@ namespace print01
         }
 
         /// <summary>
-        /// Shows one sub-page of the 注册 page; pxxx tracks it as pxx does on the settings page.
+        /// Shows one sub-page of the 注册 page; shownRegPage tracks it as shownSettingsPage does on the settings page.
         /// </summary>
         private void showRegPage(Panel panel, PictureBox pb)
         {
-            if (pxxx != null)
+            if (shownRegPage != null)
             {
-                pxxx.Visible = false;
+                shownRegPage.Visible = false;
             }
             panel.Location = new Point(190, 48);
             panel.Visible = true;
-            pxxx = panel;
+            shownRegPage = panel;
             pictureBox51.Visible = pb != pictureBox51;
             pictureBox52.Visible = pb != pictureBox52;
             pictureBox53.Visible = pb != pictureBox53;

@@ -9,9 +9,9 @@ namespace print01
     public partial class main : System.Windows.Forms.Form
     {
         private string lx = "转账支票";
-        private System.Windows.Forms.Panel px = null;
-        private System.Windows.Forms.Panel pxx = null;
-        private System.Windows.Forms.Panel pxxx = null;
+        private System.Windows.Forms.Panel shownPage = null;
+        private System.Windows.Forms.Panel shownSettingsPage = null;
+        private System.Windows.Forms.Panel shownRegPage = null;
 
         private float tx = 0;// 全局 filedToPrint 文字移动的长度
 
@@ -21,14 +21,14 @@ namespace print01
         /// Example: a 10 mm offset becomes 10 × 3.937 = 39.37 units, matching the hundredths of an
         /// inch used by printer graphics by default.
         /// </summary>
-        private float ss = 3.937f; // mm 转 0.01英寸 系数/
+        private float mmToHundredthInch = 3.937f; // mm 转 0.01英寸 系数/
         #region
 
-        private string ok = "";
+        private string askPassword = "";
         private string UName = "";
         private string UPwd = "";
-        private decimal bbb = 0;
-        private decimal ccc = 0;
+        private decimal lastMoneyq = 0;
+        private decimal lastMoney = 0;
         private bool zcOk = false;
         private int chiSu = 50;
         private int tianShu = 60;
@@ -38,7 +38,7 @@ namespace print01
         /// <summary>
         /// Sized to the number of installed font families; the entries stay null until filled.
         /// </summary>
-        private string[] ff = new string[FontFamily.Families.Length];//typeface
+        private string[] fontNames = new string[FontFamily.Families.Length];//typeface
 
 
         #region 构造函数
@@ -87,7 +87,7 @@ namespace print01
         /// <summary>
         /// Prints the page on show by the layout in use for lx: the 整体 row's X, Y (mm) go into tx,
         /// ty, and every other row draws the Text of the control that its 项目 names at its X, Y (mm)
-        /// moved by tx, ty, turned into the printer's hundredths of an inch by ss.
+        /// moved by tx, ty, turned into the printer's hundredths of an inch by mmToHundredthInch.
         /// </summary>
         private void p_PrintPage(object sender, PrintPageEventArgs e)
         {
@@ -108,14 +108,14 @@ namespace print01
             }
             foreach (System.Data.DataRow r in dt.Rows)
             {
-                Control[] c = px.Controls.Find(r["项目"].ToString(), true);
+                Control[] c = shownPage.Controls.Find(r["项目"].ToString(), true);
                 if (c.Length == 0 || !c[0].Visible || c[0].Text.Trim() == "")
                 {
                     continue;
                 }
                 using (Font f = new Font(r["字体"].ToString(), Convert.ToSingle(r["字号"]), getFontStyle(r["字形"].ToString())))
                 {
-                    e.Graphics.DrawString(c[0].Text, f, Brushes.Black, (Convert.ToSingle(r["X"]) + tx) * ss, (Convert.ToSingle(r["Y"]) + ty) * ss);
+                    e.Graphics.DrawString(c[0].Text, f, Brushes.Black, (Convert.ToSingle(r["X"]) + tx) * mmToHundredthInch, (Convert.ToSingle(r["Y"]) + ty) * mmToHundredthInch);
                 }
             }
             e.HasMorePages = false;

@@ -23,7 +23,7 @@ public class EntryTests
     {
         main m1 = NewMain();
         Assert.True(Get<Panel>(m1, "panel1").Visible);
-        Assert.Same(Get<Panel>(m1, "panel1"), Get<Panel>(m1, "px"));
+        Assert.Same(Get<Panel>(m1, "panel1"), Get<Panel>(m1, "shownPage"));
         int left = Remaining(m1);
         m1.Close();
         main m2 = NewMain();
