@@ -213,14 +213,14 @@ namespace print01.dyDataSetTableAdapters
 
         public DataTable GetDataByLX(string 支票类型) { return Where("支票类型 = @p0", 支票类型); }
         public DataTable GetDataBySKR(string 收款人) { return Where("收款人 = @p0", 收款人); }
-        public DataTable GetDataBy1(DateTime begin, DateTime end) { return Where("出票时间 >= @p0 AND 出票时间 < @p1", begin, end); }
+        public DataTable GetDataByDate(DateTime begin, DateTime end) { return Where("出票时间 >= @p0 AND 出票时间 < @p1", begin, end); }
         public DataTable GetDataByFCH(string 付款行名称) { return Where("付款行名称 = @p0", 付款行名称); }
         public DataTable GetDataByCPR(string 出票人账号) { return Where("出票人账号 = @p0", 出票人账号); }
         public DataTable GetDataByZPHALL(string text) { return Where("支票号 LIKE @p0 || '%'", text); }
         public DataTable GetDataByZPLX() { return Distinct("支票类型"); }
         public DataTable GetDataBySKROK() { return Distinct("收款人"); }
         public DataTable GetDataByFCHMC() { return Distinct("付款行名称"); }
-        public DataTable GetDataBy2CPR() { return Distinct("出票人账号"); }
+        public DataTable GetDataByCPRZH() { return Distinct("出票人账号"); }
     }
 
     public class 支票设置TableAdapter : TableAdapterBase
@@ -236,11 +236,6 @@ namespace print01.dyDataSetTableAdapters
         public int UpdateOne(string 属性, double X, double Y, string 字体, double 字号, string 字形, long ID)
         {
             return Execute("UPDATE 支票设置 SET 属性 = @p0, X = @p1, Y = @p2, 字体 = @p3, 字号 = @p4, 字形 = @p5 WHERE ID = @p6", 属性, X, Y, 字体, 字号, 字形, ID);
-        }
-
-        public int DeleteALL()
-        {
-            return DeleteAll();
         }
     }
 }

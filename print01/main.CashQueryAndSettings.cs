@@ -526,7 +526,7 @@ namespace print01
                 panelcx2.Visible = false;
                 comboBox2.Enabled = true;
                 comboBox2.Items.Clear();
-                DataTable dt = 支票TableAdapter1.GetDataBy2CPR();
+                DataTable dt = 支票TableAdapter1.GetDataByCPRZH();
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     comboBox2.Items.Add(dt.Rows[i]["出票人账号"].ToString());
@@ -566,7 +566,7 @@ namespace print01
                 DateTime begin = this.dateTimePicker3.Value.Date;
                 DateTime end = this.dateTimePicker2.Value.Date;
                 end = end.AddDays(1);
-                DataTable dt = 支票TableAdapter1.GetDataBy1(begin, end);
+                DataTable dt = 支票TableAdapter1.GetDataByDate(begin, end);
                 inPutDG(dt);
             }
             if (cbxCXFL.Text == "付款行名称")
@@ -942,7 +942,7 @@ namespace print01
                 {
 
 
-                    this.支票设置TableAdapter1.DeleteALL();
+                    this.支票设置TableAdapter1.DeleteAll();
                     this.杂项TableAdapter.DeleteAll();
                     this.杂项TableAdapter.InsertAll();
 

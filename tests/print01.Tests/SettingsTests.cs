@@ -78,7 +78,7 @@ public class SettingsTests
         杂项TableAdapter misc = new 杂项TableAdapter();
         支票设置TableAdapter layouts = new 支票设置TableAdapter();
         misc.UpdateOne("XJ01", "最后转账支票设置");
-        layouts.DeleteALL();
+        layouts.DeleteAll();
         misc.DeleteAll();
         Assert.Equal(0, layouts.GetDataByLX("ZZ01", "转账支票").Rows.Count);
         misc.InsertAll();
