@@ -120,7 +120,6 @@ namespace UserManuipulation
 		// -- 关闭excell应用程序进程
 		private static void killexcell()
 		{
-			System.Diagnostics.Process process =new System.Diagnostics.Process();
 			try
 			{
 				System.Diagnostics.Process[] myproc = System.Diagnostics.Process.GetProcessesByName("EXCEL");

@@ -181,7 +181,6 @@ namespace print01
             }
             try
             {
-                decimal.Parse(txtInputMoneyq.Text);
                 lastMoneyq = decimal.Parse(txtInputMoneyq.Text);
             }
             catch
@@ -222,7 +221,7 @@ namespace print01
                 }
                 try
                 {
-                    fen = (int)((moneyA - decimal.Parse(yuan.ToString())) * new decimal(100));
+                    fen = (int)((moneyA - yuan) * 100);
                 }
                 catch
                 {
@@ -914,8 +913,7 @@ namespace print01
 
         private void button8_Click(object sender, EventArgs e)
         {
-            string ok = MessageBox.Show("真的要初始化数据吗?初始化会丢失数据,请小心操作.", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question).ToString();
-            if (ok == "OK")
+            if (MessageBox.Show("真的要初始化数据吗?初始化会丢失数据,请小心操作.", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 string _text="";
                 if (checkBoxSKR.Checked == true)
@@ -971,8 +969,7 @@ namespace print01
             saveFileDialog1.Title = "数据备份路径";
             saveFileDialog1.FileName = backdir + ".mdb";
 
-            string ok = saveFileDialog1.ShowDialog().ToString();
-            if (ok == "OK")
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 textBoxBF.Text = saveFileDialog1.FileName;
             }
@@ -1011,8 +1008,7 @@ namespace print01
             openFileDialog1.ReadOnlyChecked = true;
             openFileDialog1.Title = "数据还原路径";
             openFileDialog1.FileName = "*.mdb";
-            string ok = openFileDialog1.ShowDialog().ToString();
-            if (ok == "OK")
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 textBoxHF.Text = openFileDialog1.FileName;
             }
@@ -1097,8 +1093,6 @@ namespace print01
 
         private System.Data.DataSet BindData(C1.Win.C1FlexGrid.C1FlexGrid gd)
         {
-            int column_count = gd.Cols.Count;
-
             System.Collections.ArrayList al = new System.Collections.ArrayList();
 
             for (int t = 1; t < gd.Cols.Count; t++)
@@ -1130,8 +1124,6 @@ namespace print01
 
         private String[] getcolsname(C1.Win.C1FlexGrid.C1FlexGrid gd)
         {
-            int column_count = gd.Cols.Count;
-
             System.Collections.ArrayList al = new System.Collections.ArrayList();
 
             for (int t = 1; t < gd.Cols.Count; t++)
